@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using CommonInterface;
 using System.Windows.Forms;
 
 namespace NgonNgu
