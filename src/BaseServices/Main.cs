@@ -8,7 +8,7 @@ namespace NgonNgu
 
         public static string moduleCauHinh = "Cấu hình";
         public static string moduleChuongTrinhDaoTao = "Chương trình đào tạo";
-        public static string moduleSinhVien = "Sinh vien";
+        public static string moduleSinhVien = "Sinh viên";
         public static string moduleKeToan = "Kế toán";
         public static string moduleNgoaiNguTinHoc = "Ngoại ngữ tin học";
 
@@ -40,6 +40,6 @@ namespace NgonNgu
         public static string bttLop = "Lớp";
         public static string bttSinhVien = "Sinh viên";
         public static string bttDiem = "Điểm";
-        public static string bttHoKhau = "Hổ khẩu";
+        public static string bttHoKhau = "Hộ khẩu";
     }
 }

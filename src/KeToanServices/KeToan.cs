@@ -196,7 +196,7 @@ namespace NgonNgu
         public static string prefix_NhanVien = "DanhMuc_NhanVien_";
 
         public static string form_ChamCong = "Chấm Công";
-        public static string form_BangChamCong = "Bảng Chấm Cống";
+        public static string form_BangChamCong = "Bảng Chấm Công";
         public static string chonPhongBan = "Chọn Phòng Ban";
         public static string chonThang = "Chọn Tháng";
         public static string thang1 = "Tháng 1";
@@ -245,7 +245,7 @@ namespace NgonNgu
         public static string tongCong = "Tổng Cộng";
 
         public static string soNguoiPhuThuoc = "Số Người Phụ Thuộc";
-        public static string soTienChiuThue = "Số Tiến Chịu Thuế";
+        public static string soTienChiuThue = "Số Tiền Chịu Thuế";
         public static string cacKhoanDaChi = "Các Khoản Khấu Trừ";
         public static string soTienChiuThueConLai = "Số Tiền Chịu Thuế Còn Lại";
         public static string tongNopThue = "Tổng Nộp Thuế";

@@ -74,7 +74,7 @@ namespace NgonNgu
                 int _catChuoi = _maSo.Length - _soKyTu;
                 string _lay1 = _maSo.Substring(0, _catChuoi);
                 string _lay2 = _maSo.Substring(_catChuoi, _soKyTu);
-                int _lay3 = Convert.ToInt16(_lay2);
+                int _lay3 = Convert.ToInt32(_lay2);
                 _lay3++;
                 string _lay4 = _lay3.ToString();
                 while (_lay4.Length < _soKyTu)
@@ -93,7 +93,7 @@ namespace NgonNgu
                 _maSo = _dauNgu + "00000";
             int _catChuoi = _maSo.Length - _dauNgu.Length;
             string _lay1 = _maSo.Substring(_dauNgu.Length, _catChuoi);
-            int _lay2 = Convert.ToInt16(_lay1);
+            int _lay2 = Convert.ToInt32(_lay1);
             _lay2++;
             _lay1 = _lay2.ToString();
             while (_lay1.Length < _catChuoi)

@@ -69,7 +69,7 @@ namespace NgonNgu
         public static string form_LopHoc = "Lớp học";
         public static string LH_malh = "Mã lớp học";
         public static string LH_tenlop = "Tên lớp";
-        public static string LH_siso = "Sỉ số";
+        public static string LH_siso = "Sĩ số";
         public static string LH_sotiethoc = "Số tiết học";
         public static string LH_thoigianhoc = "Thời gian học";
         public static string LH_mactkh = "Mã chi tiết khóa học";
@@ -109,7 +109,7 @@ namespace NgonNgu
         public static string HV_sodthv = "Số điện thoại";
         public static string HV_gioitinh = "Giới tính";
         public static string HV_ngaysinh = "Ngày sinh";
-        public static string HV_cmnd = "Chứng  minh thư";
+        public static string HV_cmnd = "Chứng minh thư";
         public static string HV_ghichu = "Ghi chú";
         public static string HV_maSV = "Mã Sinh Viên";
         public static string prefix_HocVien = "DanhMuc_HocVien_";
@@ -197,7 +197,7 @@ namespace NgonNgu
         public static string form_CN_XemDanhSachLop = "Xem danh sách lớp";
         public static string XemDSLop_maHV = "Mã học viên";
         public static string XemDSLop_maSV = "Mã sinh viên";
-        public static string XemDSLop_hoTenSV = "Học tên";
+        public static string XemDSLop_hoTenSV = "Họ tên";
         public static string XemDSLop_ngaySinh = "Ngày sinh";
         public static string XemDSLop_CMND = "CMND";
         public static string XemDSLop_dienThoai = "Điện thoại";
@@ -209,7 +209,7 @@ namespace NgonNgu
         public static string form_CN_InAnKhoaHoc = "In ấn khóa học";
         public static string InAnKH_maKhoa = "Mã khóa";
         public static string InAnKH_tenKhoa = "Tên khóa";
-        public static string InAnKH_tenKhoaCTH = "Tên chương học";
+        public static string InAnKH_tenKhoaCTH = "Tên chương trình học";
         public static string InAnKH_maHV = "Mã học viên";
         public static string InAnKH_maSV = "Mã sinh viên";
         public static string InAnKH_hoTenSV = "Họ tên";
@@ -268,7 +268,7 @@ namespace NgonNgu
         public static string LapDSThiRotNN_maSV = "Mã sinh viên";
         public static string LapDSThiRotNN_hoTen = "Họ tên";
         public static string LapDSThiRotNN_gioiTinh = "Giới tính";
-        public static string LapDSThiRotNN_CMND = "Giới tính";
+        public static string LapDSThiRotNN_CMND = "CMND";
         public static string LapDSThiRotNN_ngaySinh = "Ngày sinh";
         public static string LapDSThiRotNN_dcLienLac = "Địa chỉ";
         public static string LapDSThiRotNN_dienThoai = "Điện thoại";
@@ -285,7 +285,7 @@ namespace NgonNgu
         public static string LapDSThiRotTH_maSV = "Mã sinh viên";
         public static string LapDSThiRotTH_hoTen = "Họ tên";
         public static string LapDSThiRotTH_gioiTinh = "Giới tính";
-        public static string LapDSThiRotTH_CMND = "Giới tính";
+        public static string LapDSThiRotTH_CMND = "CMND";
         public static string LapDSThiRotTH_ngaySinh = "Ngày sinh";
         public static string LapDSThiRotTH_dcLienLac = "Địa chỉ";
         public static string LapDSThiRotTH_dienThoai = "Điện thoại";
@@ -424,7 +424,7 @@ namespace NgonNgu
         public static string InLichHoc_tenLP = "Tên loại phòng";
         public static string InLichHoc_maLP = "Mã loại phòng";
         public static string InLichHoc_tenLop = "Tên lớp";
-        public static string InLichHoc_siSo = "Sỉ số";
+        public static string InLichHoc_siSo = "Sĩ số";
 
         public static string form_CN_CapNhatLichHoc = "Cập nhật lịch học";
         public static string CapNhatLichHoc_maLH = "Mã lớp học";

@@ -26,6 +26,9 @@ namespace NgonNgu.Tests
             Assert.Equal("Chi Tiết Chương Trình Đào Tạo", CTDT_TimKiem.tableTimKiem[21]);
             Assert.Equal(new[] { "Sinh viên", "Khoa", "Ngành", "Lớp", "Dân tộc", "Tôn giáo", "Quốc gia", "Tỉnh thành", "Quận huyện" }, SinhVien_TimKiem.tableTimKiem);
             Assert.Equal("(%)", KeToan.phanTram);
+            Assert.Equal(new[] { "Sinh viên", "Hộ khẩu", "Mã sinh viên", "Hệ số cuối kỳ", "CMND", "CMND", "Họ tên", " Địa chỉ gia đình", "DANH SÁCH QUẬN HUYỆN", "Số Tiền Chịu Thuế" },
+                new[] { Main.moduleSinhVien, Main.bttHoKhau, SinhVien_Diem.maSinhVien, SinhVien_Diem.inHeSoCuoiKy, NNTH.LapDSThiRotNN_CMND, NNTH.LapDSThiRotTH_CMND,
+                        NNTH.XemDSLop_hoTenSV, SinhVien.diaChiGiaDinh, SinhVien.inDSQuanHuyen, KeToan.soTienChiuThue });
         }
     }
 
@@ -57,6 +60,7 @@ namespace NgonNgu.Tests
         public void TaoMa()
         {
             Assert.Equal("SV0100", ThoiKhoaBieu.taoMa("SV0099", 4));
+            Assert.Equal("SV40001", ThoiKhoaBieu.taoMa("SV40000", 5));
         }
 
         [Fact]
@@ -70,6 +74,7 @@ namespace NgonNgu.Tests
         public void TaoMaTuDong()
         {
             Assert.Equal("HK00010", ThoiKhoaBieu.taoMaTuDong("HK00009", CTDT.MaHocKy));
+            Assert.Equal("MH40001", ThoiKhoaBieu.taoMaTuDong("MH40000", CTDT.MaMonHoc));
         }
 
         [Fact]

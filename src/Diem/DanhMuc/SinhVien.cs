@@ -13,7 +13,7 @@ namespace NgonNgu
            public static string lMonHoc="Môn học";
         public static string lLopHoc="Lớp học";
         public static string gBangDiem = "Bảng điểm";
-        public static string maSinhVien = "Tên sinh viên";
+        public static string maSinhVien = "Mã sinh viên";
         public static string diemGiuaKy = "Điểm giữa kỳ";
         public static string diemCuoiKy1 = "Điểm cuối kỳ lần 1";
         public static string diemCuoiKy2 = "Điểm cuối kỳ lần 2";
@@ -23,7 +23,7 @@ namespace NgonNgu
         public static string tenMonHoc = "Tên môn học";
         public static string inBangDiem = "Bảng điểm lớp";
         public static string inHeSoGiuaKy = "Hệ số giữa kỳ";
-        public static string inHeSoCuoiKy = "Hệ số cuốk kỳ";
+        public static string inHeSoCuoiKy = "Hệ số cuối kỳ";
         public static string inTongDiemLan1 = "Tổng điểm lần 1";
         public static string inTongDiemLan2 = "Tổng điểm lần 2";
         public static string diemLan1 = " Điểm lần 1";

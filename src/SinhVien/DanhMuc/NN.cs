@@ -12,7 +12,7 @@ namespace NgonNgu
         public static string loiXoaTinRong = "Hiện tại không có mẩu tin nào để xóa!";
         public static string themMoi = "Thêm mới tại đây";
         public static string khongCoQuyen = "Bạn không có quyền thực hiện thao tác này!";
-        public static string sapXep = "Kéo thả các cột vào đây để săp xếp!";
+        public static string sapXep = "Kéo thả các cột vào đây để sắp xếp!";
         public static string loiCapNhat = "Cập nhật thất bại!";
         public static string them = "Thêm";
         public static string xem = "Xem";

@@ -122,7 +122,7 @@ namespace NgonNgu
         /// <summary>
         /// n)hập thành công
         /// </summary>
-        public static string NhapThanhCong = "Nhập Dữ Liệu Thành Công \nHãy Chọn Nạp Lại Đễ Dữ Liệu Chính Xác Nhất";
+        public static string NhapThanhCong = "Nhập Dữ Liệu Thành Công \nHãy Chọn Nạp Lại Để Dữ Liệu Chính Xác Nhất";
         /// <summary>
         /// k)hông có dữ liệu để thêm
         /// </summary>

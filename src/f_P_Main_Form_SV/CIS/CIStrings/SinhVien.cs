@@ -22,7 +22,7 @@ namespace NgonNgu
        //biến tham chiếu sang: Tên bậc đào tạo
        public static String tenBDT = "Tên bậc đào tạo";
        //biến tham chiếu sang: Mã lhdt
-        public static String maLHDT = " Mã LHDT";
+        public static String maLHDT = " Mã LHĐT";
        //biến tham chiếu sang: Tên lhdt
        public static String tenLHDT = "Tên LHĐT";
        //biến tham chiếu sang form chính trị
@@ -100,7 +100,7 @@ namespace NgonNgu
         //biến tham chiếu trỏ sang prefix quận huyện
         public static String prefix_QuanHuyen = " Danh Mục_Quận huyện_";
         //biến tham chiếu trỏ sang IN ds quận huyện
-        public static String inDSQuanHuyen = "DANH SÁCH QUẬN HUYỂN";
+        public static String inDSQuanHuyen = "DANH SÁCH QUẬN HUYỆN";
         //biến tham chiếu trỏ sang nhập ds quận huyện
         public static String nhapDSQuanHuyen = "Nhập danh sách quận huyện từ excel.";
         //biến tham chiếu trỏ sang chọn quận huyện thường trú
@@ -247,7 +247,7 @@ namespace NgonNgu
         // Tên File Điện thoại Gia Đình
         public static String dienThoaiGD = " Điện thoại GĐ";
         // Tên File Địa chỉ Gia Đình
-        public static String diaChiGiaDinh = " ĐT gia đình";
+        public static String diaChiGiaDinh = " Địa chỉ gia đình";
         // Tên File Ngày Nhập Học
         public static String ngayNhapHoc = "Ngày nhập học";
         // Tên File Học Kỳ
@@ -279,7 +279,7 @@ namespace NgonNgu
         //biến tham chiếu trỏ sang  navBarItem_TK_TheoDoanThe
         public static String navBarItem_TK_TheoDoanThe = " Thống kê theo đoàn thể";
         //biến tham chiếu trỏ sang tổng hợp kết quả thống kê vào lưới của form main sv
-        public static String luoiHienThiKhiTK = " Lưới hiện thị thông tin khi thống kê";
+        public static String luoiHienThiKhiTK = " Lưới hiển thị thông tin khi thống kê";
         //biến tham chiếu trỏ sang groupcontrol thống kê
         public static String GrpControl_ThongTin = "Thông tin";
         //biến tham chiếu trỏ sang nav thống kê
