@@ -9,9 +9,7 @@ namespace NgonNgu
 
         public static string kiemTraThoiGian(string mon)
         {
-            string _kiemTra = "";
-            _kiemTra = "Môn " + mon.ToString() + " không có thời gian đăng ký để ghi nhận";
-            return (_kiemTra);
+            return ("Môn " + mon.ToString() + " không có thời gian đăng ký để ghi nhận");
         }
 
         public static string thongTinMonVuaChon(List<string> _maMon, List<string> _tenMon)
@@ -72,36 +70,33 @@ namespace NgonNgu
             if ((_maSo !="") && (_soKyTu >0))
             {
                 int _catChuoi = _maSo.Length - _soKyTu;
-                string _lay1 = _maSo.Substring(0, _catChuoi);
-                string _lay2 = _maSo.Substring(_catChuoi, _soKyTu);
-                int _lay3 = Convert.ToInt32(_lay2);
-                _lay3++;
-                string _lay4 = _lay3.ToString();
-                while (_lay4.Length < _soKyTu)
+                string _dauMa = _maSo.Substring(0, _catChuoi);
+                int _so = Convert.ToInt32(_maSo.Substring(_catChuoi, _soKyTu));
+                _so++;
+                string _chuoiSo = _so.ToString();
+                while (_chuoiSo.Length < _soKyTu)
                 {
-                    _lay4 = "0" + _lay4;
+                    _chuoiSo = "0" + _chuoiSo;
                 }
-                _result = _lay1 + _lay4;
+                _result = _dauMa + _chuoiSo;
             }
             return (_result);
         }
 
         public static string taoMaTuDong(string _maSo, string _dauNgu)
         {
-            string _result = "";
             if (_maSo == "")
                 _maSo = _dauNgu + "00000";
             int _catChuoi = _maSo.Length - _dauNgu.Length;
-            string _lay1 = _maSo.Substring(_dauNgu.Length, _catChuoi);
-            int _lay2 = Convert.ToInt32(_lay1);
-            _lay2++;
-            _lay1 = _lay2.ToString();
-            while (_lay1.Length < _catChuoi)
+            string _chuoiSo = _maSo.Substring(_dauNgu.Length, _catChuoi);
+            int _so = Convert.ToInt32(_chuoiSo);
+            _so++;
+            _chuoiSo = _so.ToString();
+            while (_chuoiSo.Length < _catChuoi)
             {
-                _lay1 = "0" + _lay1;
+                _chuoiSo = "0" + _chuoiSo;
             }
-            _result = _dauNgu + _lay1;
-            return (_result);
+            return (_dauNgu + _chuoiSo);
         }
     }
 }
