@@ -8,167 +8,167 @@ namespace NgonNgu
     public class CTDT
     {
         /// <summary>
-        /// m)ã giảng viên
+        /// mã giảng viên
         /// </summary>
         public static String MaGV = "CV001";
         /// <summary>
-        /// m)ã loại môn học
+        /// mã loại môn học
         /// </summary>
         public static string MaLoai = "ML00001";
         /// <summary>
-        /// m)ã môn bắt buộc
+        /// mã môn bắt buộc
         /// </summary>
         public static string MonBB = "ML00001";
         /// <summary>
-        /// m)ã môn tự chọn
+        /// mã môn tự chọn
         /// </summary>
         public static string MonTC = "ML00002";
         /// <summary>
-        /// m)ã môn tương đương bắt buộc
+        /// mã môn tương đương bắt buộc
         /// </summary>
         public static string MonTDBB = "MTD00001";
         /// <summary>
-        /// m)ã môn tương đương khác bắt buộc
+        /// mã môn tương đương khác bắt buộc
         /// </summary>
         public static string MonTDKhac = "MTD00002";
         /// <summary>
-        /// m)ã học kỳ 1
+        /// mã học kỳ 1
         /// </summary>
         public static string HK1 = "HK00001";
         /// <summary>
-        /// m)ã học kỳ 2
+        /// mã học kỳ 2
         /// </summary>
         public static string HK2 = "HK00002";
         /// <summary>
-        /// m)ã học kỳ 3
+        /// mã học kỳ 3
         /// </summary>
         public static string HK3 = "HK00003";
         /// <summary>
-        /// m)ã học kỳ 4
+        /// mã học kỳ 4
         /// </summary>
         public static string HK4 = "HK00004";
         /// <summary>
-        /// m)ã học kỳ 5
+        /// mã học kỳ 5
         /// </summary>
         public static string HK5 = "HK00005";
         /// <summary>
-        /// m)ã học kỳ 6
+        /// mã học kỳ 6
         /// </summary>
         public static string HK6 = "HK00006";
         /// <summary>
-        /// m)ã học kỳ 7
+        /// mã học kỳ 7
         /// </summary>
         public static string HK7 = "HK00007";
         /// <summary>
-        /// m)ã học kỳ 8
+        /// mã học kỳ 8
         /// </summary>
         public static string HK8 = "HK00008";
         /// <summary>
-        /// m)ã học kỳ 9
+        /// mã học kỳ 9
         /// </summary>
         public static string HK9 = "HK00009"; 
         /// <summary>
-        /// m)ã thoát form
+        /// mã thoát form
         /// </summary>
         public static string Thoat = "Bạn Có Muốn Thoát Không";
         /// <summary>
-        /// m)iêu đề lỗi
+        /// miêu đề lỗi
         /// </summary>
         public static string Loi = "Lỗi";
         /// <summary>
-        /// t)hông báo
+        /// thông báo
         /// </summary>
         public static string ThongBao = "Thông Báo";
         /// <summary>
-        /// l)ưu thất bại
+        /// lưu thất bại
         /// </summary>
         public static string LuuThatBai = "Dữ Liệu Đã Tồn Tại";
         /// <summary>
-        /// l)ưu thành công
+        /// lưu thành công
         /// </summary>
         public static string LuuThanhCong = "Đã Lưu Thay Đổi!";
         /// <summary>
-        /// x)óa
+        /// xóa
         /// </summary>
         public static string XacNhanXoa = "Bạn Có Chắc Xóa Không?";
         /// <summary>
-        /// x)óa thất bại
+        /// xóa thất bại
         /// </summary>
         public static string XoaThatBai = "Không Thể Xóa,\n Không Có Dữ Liệu hoặc Thao Tác Sai";
         /// <summary>
-        /// x)óa thành công
+        /// xóa thành công
         /// </summary>
         public static string XoaThanhCong = "Đã Xóa";
         /// <summary>
-        /// k)hông có quyền thực hiện
+        /// không có quyền thực hiện
         /// </summary>
         public static string KhongCoQuyen = "Bạn không có quyền thực hiện thao tác này!";
         /// <summary>
-        /// n)ạp lại không thành công
+        /// nạp lại không thành công
         /// </summary>
         public static string NapLaiKhongThanhCong = "Không Thể Nạp Lại \nXin Bạn Vui Lòng Kiểm Tra Lại";
         /// <summary>
-        /// i)n không thành công
+        /// in không thành công
         /// </summary>
         public static string InKhongThanhCong = "Không Thể In Dữ Liệu \nXin Bạn Vui Lòng Kiểm Tra Lại";
         /// <summary>
-        /// x)uất không thành công
+        /// xuất không thành công
         /// </summary>
         public static string XuatKhongThanhCong = "Không Thể Xuất Dữ Liệu \nXin Bạn Vui Lòng Kiểm Tra Lại";
         /// <summary>
-        /// n)hập không thành công
+        /// nhập không thành công
         /// </summary>
         public static string NhapKhongThanhCong = "Không Thể Nhập Dữ Liệu \nXin Bạn Vui Lòng Kiểm Tra Lại";
         /// <summary>
-        /// n)hập thành công
+        /// nhập thành công
         /// </summary>
         public static string NhapThanhCong = "Nhập Dữ Liệu Thành Công \nHãy Chọn Nạp Lại Để Dữ Liệu Chính Xác Nhất";
         /// <summary>
-        /// k)hông có dữ liệu để thêm
+        /// không có dữ liệu để thêm
         /// </summary>
         public static string KhongCoDuLieuDeThem = "Không Có Dữ Liệu Để Thêm";
         /// <summary>
-        /// x)ác nhận lưu hay không
+        /// xác nhận lưu hay không
         /// </summary>
         public static string XacNhanLuu = "Bạn Có Muốn Lưu Hay Không?";
         /// <summary>
-        /// c)họn ctđt khác
+        /// chọn ctđt khác
         /// </summary>
         public static string ChonCTDTKhac = "Bạn Có Muốn Chọn Chương Trình Đào Tạo Mới Không \nHãy Lưu Trước Khi Chọn Chương Trình Đào Tạo Khác Để Tránh Mất Dữ Liệu \nCác Thao Tác Của Bạn Sẽ Không Được Ghi Nhận Nếu Bạn Không Chọn Lưu";
         /// <summary>
-        /// c)hưa chọn ctdt
+        /// chưa chọn ctdt
         /// </summary>
         public static string ChuaChonCTDT = "Bạn Chưa Chọn Chương Trình Đào Tạo";
         /// <summary>
-        /// b)ạn chưa chọn học kỳ
+        /// bạn chưa chọn học kỳ
         /// </summary>
         public static string ChuaChonHocKy = "Bạn Chưa Chọn Học Kỳ Cho Môn Học Thứ  ";
         /// <summary>
-        /// x)uất bậc đào tạo
+        /// xuất bậc đào tạo
         /// </summary>
         public static string XuatBacDaoTao = "CTDT_DM_BacDaoTao_";
         /// <summary>
-        /// x)uất loại môn học
+        /// xuất loại môn học
         /// </summary>
         public static string XuatLoaiMonHoc = "CTDT_DM_LoaiMonHoc_";
         /// <summary>
-        /// x)uất nhóm môn học
+        /// xuất nhóm môn học
         /// </summary>
         public static string XuatNhomMonHoc = "CTDT_DM_NhomMonHoc_";
         /// <summary>
-        /// x)uất loại hình đào tạo
+        /// xuất loại hình đào tạo
         /// </summary>
         public static string XuatLoaiHinhDaoTao = "CTDT_DM_LoaiHinhDaoTao_";
         /// <summary>
-        /// x)uất môn học
+        /// xuất môn học
         /// </summary>
         public static string XuatMonHoc = "CTDT_DM_MonHoc_";
         /// <summary>
-        /// x)uất môn tương đương
+        /// xuất môn tương đương
         /// </summary>
         public static string XuatMonTuongDuong = "CTDT_DM_MonTuongDuong_";
         /// <summary>
-        /// x)uất học kỳ
+        /// xuất học kỳ
         /// </summary>
         public static string XuatHocKy = "CTDT_DM_HocKy_";
         /// <summary>
@@ -365,7 +365,7 @@ namespace NgonNgu
         /// </summary>
         public static string NhapThoiGianGiangVien = "Nhập Thời Gian Giảng Viên";
         /// <summary>
-        /// c)hương trình đào tạo hiện tại
+        /// chương trình đào tạo hiện tại
         /// </summary>
         public static string CTDTHienThi = "Chương Trình Đào Tạo ";
         /// <summary>
@@ -412,23 +412,23 @@ namespace NgonNgu
         /// </summary>
         public static string MaLopHoc = "LH";
         /// <summary>
-        /// m)ã đăt ký tin chỉ tự động
+        /// mã đăt ký tin chỉ tự động
         /// </summary>
         public static string MaDangKyTinChi = "DKTC";
         /// <summary>
-        /// m)ã bậc đào tạo tự động
+        /// mã bậc đào tạo tự động
         /// </summary>
         public static string MaBacDaoTao = "BDT";
         /// <summary>
-        /// m)ã loại hình đào tạo tự động
+        /// mã loại hình đào tạo tự động
         /// </summary>
         public static string MaLoaiHinhDaoTao = "LHDT";
         /// <summary>
-        /// c)hi tiết học kỳ tự động
+        /// chi tiết học kỳ tự động
         /// </summary>
         public static string MaCTHocKy = "CTHK";
         /// <summary>
-        /// c)hi tiết lớp học tự động
+        /// chi tiết lớp học tự động
         /// </summary>
         public static string MaCTLH = "CTLH";
         /// <summary>
